@@ -125,7 +125,7 @@ namespace GenericHid
                 }
 
                 testbmp = 0;
-                string path = Application.StartupPath + "\\bmp\\" + testbmp.ToString() + ".bmp";
+                string path = Path.Combine(Application.StartupPath, "bmp", testbmp.ToString() + ".bmp");
                 FileInfo filer = new FileInfo(path);
 
                 if (filer.Exists)
@@ -272,7 +272,7 @@ namespace GenericHid
             try
             {
                 testbmp++;
-                string path = Application.StartupPath + "\\bmp\\" + (testbmp % 3).ToString() + ".bmp";
+                string path = Path.Combine(Application.StartupPath, "bmp", (testbmp % 3).ToString() + ".bmp");
                 FileInfo filer = new FileInfo(path);
 
                 if (filer.Exists)
