@@ -62,7 +62,6 @@ namespace GenericHid
             if (this.setupForm != null && !this.setupForm.IsDisposed)
             {
                 this.setupForm.Close();
-                this.setupForm = null;
                 return;
             }
 
