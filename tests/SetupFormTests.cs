@@ -18,6 +18,11 @@ namespace GenericHid.Tests
         private readonly FrmMain main = new FrmMain();
 
         /// <summary>
+        /// 设置数据各项对应的滚动条, 第7项为调节方式
+        /// </summary>
+        private static readonly string[] Bars = { "trackBarX", "trackBarY", "trackBarSense", "trackBarWinPt", "trackBarAcce", "trackBarWheel", "trackBarDClick", null, "trackBarHori" };
+
+        /// <summary>
         /// 显示主界面
         /// </summary>
         public SetupFormTests()
@@ -52,13 +57,14 @@ namespace GenericHid.Tests
             this.SetInput(1, 2, 3, 4, 6, 7, 8, 3, 9);
             SetupForm panel = this.ClickSetup();
 
-            string[] bars = { "trackBarX", "trackBarY", "trackBarSense", "trackBarWinPt", "trackBarAcce", "trackBarWheel", "trackBarDClick" };
-            for (int i = 0; i < bars.Length; i++)
+            for (int i = 0; i < Bars.Length; i++)
             {
-                Assert.Equal(this.main.InputData[10 + i], Find<TrackBar>(panel, bars[i]).Value);
+                if (Bars[i] != null)
+                {
+                    Assert.Equal(this.main.InputData[10 + i], Find<TrackBar>(panel, Bars[i]).Value);
+                }
             }
 
-            Assert.Equal(9, Find<TrackBar>(panel, "trackBarHori").Value);
             Assert.Equal("9", Find<Label>(panel, "lbaNumber").Text);
             Assert.True(Find<RadioButton>(panel, "radioBtnXY").Checked);
             Assert.Equal(2, panel.SetupData[7]);
@@ -75,12 +81,11 @@ namespace GenericHid.Tests
         {
             SetupForm panel = this.ClickSetup();
 
-            string[] bars = { "trackBarX", "trackBarY", "trackBarSense", "trackBarWinPt", "trackBarAcce", "trackBarWheel", "trackBarDClick", null, "trackBarHori" };
-            for (int i = 0; i < bars.Length; i++)
+            for (int i = 0; i < Bars.Length; i++)
             {
-                if (bars[i] != null)
+                if (Bars[i] != null)
                 {
-                    TrackBar bar = Find<TrackBar>(panel, bars[i]);
+                    TrackBar bar = Find<TrackBar>(panel, Bars[i]);
                     bar.Value = i + 1;
                     Raise(bar, "OnScroll", EventArgs.Empty);
                     Assert.Equal(i + 1, panel.SetupData[i]);
