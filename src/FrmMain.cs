@@ -44,7 +44,7 @@ namespace GenericHid
         /// 接收设置面板返回的数据
         /// </summary>
         /// <param name="setupData">设置面板数据</param>
-        public void ReveData(int[] setupData)
+        public void ReceiveData(int[] setupData)
         {
             for (int i = 0; i < setupData.Length; i++)
             {

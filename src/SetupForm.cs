@@ -147,7 +147,7 @@ namespace GenericHid
         /// <param name="e">事件参数</param>
         private void SetupForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            FrmMain.FrmMy.ReveData(this._setupData);
+            FrmMain.FrmMy.ReceiveData(this._setupData);
         }
         
         /// <summary>
